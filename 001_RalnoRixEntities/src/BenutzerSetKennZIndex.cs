@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+
+namespace RalnoRix.Entities {
+	/// <summary>
+	/// Index 'KennZ' usable with BenutzerSet.
+	/// </summary>
+	public class BenutzerSetKennZIndex : BpnIndex {
+
+		/// <summary>
+		/// Must match the index name known to the dataset; the base class receives it unchanged.
+		/// </summary>
+		public static readonly string INDEX_NAME = "KennZ";
+
+		#region Nested Types
+		/// <summary>
+		/// Field collection for a range query usable with KennZIndex.
+		/// </summary>
+		public class IndexFields : Dictionary<string, Object> {
+			#region Properties
+			/// <summary>
+			/// Reading an unset key throws KeyNotFoundException. A null value reads back as an
+			/// empty string.
+			/// </summary>
+			public virtual string KennZ {
+				get { return Convert.ToString(this["KennZ"]); }
+				set { this["KennZ"] = value; }
+			}
+			#endregion
+		}
+		#endregion
+
+		#region Constructor
+		internal BenutzerSetKennZIndex(BpNT.AutoDataSet dataSet)
+			: base(dataSet, INDEX_NAME) {
+		}
+		#endregion
+
+		#region Methods
+		#region ApplyRange
+		/// <summary>
+		/// The cast selects the base overload taking IDictionary, which prevents self-recursion.
+		/// </summary>
+		public int ApplyRange(IndexFields rangeQuery) {
+			return ApplyRange((IDictionary<string, Object>) rangeQuery);
+		}
+		/// <summary>
+		/// Begin and end are passed to the base in that order.
+		/// </summary>
+		public int ApplyRange(IndexFields rangeBegin, IndexFields rangeEnd) {
+			return ApplyRange((IDictionary<string, Object>) rangeBegin, (IDictionary<string, Object>) rangeEnd);
+		}
+		#endregion
+		#endregion
+	}
+}

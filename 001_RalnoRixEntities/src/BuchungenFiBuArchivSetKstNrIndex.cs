@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using BpNT;
+
+namespace RalnoRix.Entities
+{
+	/// <summary>
+	/// Filters archive records by the "KstNr" cost-centre index, using a single string field.
+	/// </summary>
+	public class BuchungenFiBuArchivSetKstNrIndex : BpnIndex
+	{
+		internal BuchungenFiBuArchivSetKstNrIndex(AutoDataSet dataSet)
+			: base(dataSet, INDEX_NAME)
+		{
+		}
+
+		public static readonly string INDEX_NAME = "KstNr";
+
+		public class IndexFields : Dictionary<string, object>
+		{
+			public virtual string KstNr
+			{
+				// A key that holds null is read as an empty string. A missing key throws.
+				get { return Convert.ToString(this["KstNr"]); }
+				set { this["KstNr"] = value; }
+			}
+			public IndexFields()
+			{
+			}
+
+		}
+
+		public int ApplyRange(IndexFields rangeQuery)
+		{
+			return base.ApplyRange(rangeQuery);
+		}
+
+		public int ApplyRange(IndexFields rangeBegin, IndexFields rangeEnd)
+		{
+			return base.ApplyRange(rangeBegin, rangeEnd);
+		}
+
+	}
+}

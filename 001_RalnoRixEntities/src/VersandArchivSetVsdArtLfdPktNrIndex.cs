@@ -1,0 +1,47 @@
+using BpNT;
+using System;
+using System.Collections.Generic;
+
+namespace RalnoRix.Entities
+{
+	/// <summary>
+	/// Typed wrapper over the archive "VsdArtLfdPktNr" index.
+	/// </summary>
+	public class VersandArchivSetVsdArtLfdPktNrIndex : BpnIndex
+	{
+		public static readonly string INDEX_NAME = "VsdArtLfdPktNr";
+
+		internal VersandArchivSetVsdArtLfdPktNrIndex(AutoDataSet dataSet) : base(dataSet, INDEX_NAME)
+		{
+		}
+
+		public int ApplyRange(IndexFields rangeQuery)
+		{
+			return base.ApplyRange(rangeQuery);
+		}
+
+		public int ApplyRange(IndexFields rangeBegin, IndexFields rangeEnd)
+		{
+			return base.ApplyRange(rangeBegin, rangeEnd);
+		}
+
+		/// <summary>
+		/// The key names PktNrVsdArt and LfdPktNr differ from the index name, so the dictionary
+		/// keys must match these property strings exactly.
+		/// </summary>
+		public class IndexFields : Dictionary<string, object>
+		{
+			public virtual int PktNrVsdArt
+			{
+				get { return Convert.ToInt32(this["PktNrVsdArt"]); }
+				set { this["PktNrVsdArt"] = value; }
+			}
+
+			public virtual string LfdPktNr
+			{
+				get { return Convert.ToString(this["LfdPktNr"]); }
+				set { this["LfdPktNr"] = value; }
+			}
+		}
+	}
+}

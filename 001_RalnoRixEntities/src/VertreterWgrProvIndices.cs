@@ -1,0 +1,5 @@
+using BpNT;
+
+namespace RalnoRix.Entities
+{
+}
