@@ -5,7 +5,7 @@ namespace RalnoRix.Entities
 	/// Typed entity set over the "Artikel" data set, with one wrapper per named index reachable
 	/// through Indices.
 	/// </summary>
-	public class ArtikelSet : BpnEntitySet<Artikel>
+	public partial class ArtikelSet : BpnEntitySet<Artikel>
 	{
 		public static readonly string DS_NAME = "Artikel";
 		protected IndicesClass indices;

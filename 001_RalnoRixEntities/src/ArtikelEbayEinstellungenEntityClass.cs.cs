@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.Design;
 using Microsoft.Win32;
-using BpnCore;
 using RalnoRix;
 
 

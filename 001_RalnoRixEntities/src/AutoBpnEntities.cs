@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BpNT;
-using RalnoRix.Interfaces;
-using RalnoRix.Exceptions;
 
 namespace RalnoRix.Entities
 {

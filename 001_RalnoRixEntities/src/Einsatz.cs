@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic; //for Dictionary
 using BpNT;
-using RalnoRix.Interfaces;
-using RalnoRix.Exceptions;
 
 
 namespace RalnoRix.Entities
@@ -210,4 +208,16 @@ namespace RalnoRix.Entities
 	}
 	
 	#endregion
+
+	/// <summary>
+	/// One record of the "Einsatz" data set; its fields are read and written by name through the
+	/// BpnEntity indexer, on the record the data set stands on.
+	/// </summary>
+	public class Einsatz : BpnEntity
+	{
+		public Einsatz(AutoDataSet einsatzDataSet)
+			: base(einsatzDataSet)
+		{
+		}
+	}
 }

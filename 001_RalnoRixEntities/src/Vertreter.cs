@@ -2,4 +2,15 @@ using BpNT;
 
 namespace RalnoRix.Entities
 {
+	/// <summary>
+	/// One record of the "Vertreter" data set; its fields are read and written by name through the
+	/// BpnEntity indexer, on the record the data set stands on.
+	/// </summary>
+	public class Vertreter : BpnEntity
+	{
+		public Vertreter(AutoDataSet vertreterDataSet)
+			: base(vertreterDataSet)
+		{
+		}
+	}
 }

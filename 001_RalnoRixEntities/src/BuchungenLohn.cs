@@ -1,0 +1,16 @@
+using BpNT;
+
+namespace RalnoRix.Entities
+{
+	/// <summary>
+	/// One record of the "BuchungenLohn" data set; its fields are read and written by name through the
+	/// BpnEntity indexer, on the record the data set stands on.
+	/// </summary>
+	public class BuchungenLohn : BpnEntity
+	{
+		public BuchungenLohn(AutoDataSet buchungenLohnDataSet)
+			: base(buchungenLohnDataSet)
+		{
+		}
+	}
+}
