@@ -53,6 +53,7 @@ namespace RalnoRix.Entities
 			protected ArtikelSetStdLiefNrIndex stdLiefNrIndex;
 			protected ArtikelSetHstAdrNrIndex hstAdrNrIndex;
 			protected ArtikelSetArtNrIndex artNrIndex;
+			protected ArtikelSetArtNrNumIndex artNrNumIndex;
 			protected ArtikelSetArtSuchBegIndex artSuchBegIndex;
 			protected ArtikelSetAMVArtNrIndex aMVArtNrIndex;
 			protected ArtikelSetAucWebIdIndex aucWebIdIndex;
@@ -92,6 +93,7 @@ namespace RalnoRix.Entities
 				stdLiefNrIndex = new ArtikelSetStdLiefNrIndex(parentSet.DataSet);
 				hstAdrNrIndex = new ArtikelSetHstAdrNrIndex(parentSet.DataSet);
 				artNrIndex = new ArtikelSetArtNrIndex(parentSet.DataSet);
+				artNrNumIndex = new ArtikelSetArtNrNumIndex(parentSet.DataSet);
 				artSuchBegIndex = new ArtikelSetArtSuchBegIndex(parentSet.DataSet);
 				aMVArtNrIndex = new ArtikelSetAMVArtNrIndex(parentSet.DataSet);
 				aucWebIdIndex = new ArtikelSetAucWebIdIndex(parentSet.DataSet);
@@ -148,6 +150,10 @@ namespace RalnoRix.Entities
 			public ArtikelSetArtNrIndex ArtNrIndex
 			{
 				get { return artNrIndex; }
+			}
+			public ArtikelSetArtNrNumIndex ArtNrNumIndex
+			{
+				get { return artNrNumIndex; }
 			}
 			public ArtikelSetArtSuchBegIndex ArtSuchBegIndex
 			{

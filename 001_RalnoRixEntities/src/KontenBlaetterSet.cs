@@ -1,3 +1,5 @@
+using BpNT;
+
 namespace RalnoRix.Entities {
     /// <summary>
     /// Typed wrapper over the "JPKtoNrBelegNr1" index; callers fill IndexFields instead of naming
@@ -154,6 +156,75 @@ namespace RalnoRix.Entities {
         
         public int ApplyRange(KontenBlaetterSetJPKtoNrBelegNr2Index.IndexFields rangeBegin, KontenBlaetterSetJPKtoNrBelegNr2Index.IndexFields rangeEnd) {
             return base.ApplyRange(rangeBegin, rangeEnd);
+        }
+    }
+
+    /// <summary>
+    /// One record of the "KontenBlaetter" data set; its fields are read and written by name through the
+    /// BpnEntity indexer, on the record the data set stands on.
+    /// </summary>
+    public class KontenBlaetter : BpnEntity
+    {
+        public KontenBlaetter(AutoDataSet kontenBlaetterDataSet)
+            : base(kontenBlaetterDataSet)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Record set over the "KontenBlaetter" data set, exposing its named indices.
+    /// </summary>
+    public class KontenBlaetterSet : BpnEntitySet<KontenBlaetter>
+    {
+        /// <summary>
+        /// A fresh data set is created for each call, so instances never share a cursor or a range.
+        /// </summary>
+        public static KontenBlaetterSet CreateInstance(BpnConnection connection)
+        {
+            AutoDataSetInfo info = connection.GetDataSetInfo(DS_NAME);
+            AutoDataSet set = info.CreateDataSet();
+            return new KontenBlaetterSet(set);
+        }
+
+        internal KontenBlaetterSet(AutoDataSet kontenBlaetterDataSet) : base(kontenBlaetterDataSet)
+        {
+            InitializeIndicesNestedClass();
+        }
+
+        public static readonly string DS_NAME = "KontenBlaetter";
+
+        protected IndicesClass indices;
+
+        protected void InitializeIndicesNestedClass()
+        {
+            indices = new IndicesClass(this);
+        }
+
+        public IndicesClass Indices { get { return indices; } }
+
+        /// <summary>
+        /// Groups every index of this set; all of them are bound to the parent's data set.
+        /// </summary>
+        public class IndicesClass
+        {
+            internal IndicesClass(KontenBlaetterSet parentSet)
+            {
+                this.parentSet = parentSet;
+                InitializeIndices();
+            }
+            protected KontenBlaetterSet parentSet;
+
+            protected KontenBlaetterSetJPKtoNrBelegNr1Index jPKtoNrBelegNr1Index;
+            protected KontenBlaetterSetJPKtoNrBelegNr2Index jPKtoNrBelegNr2Index;
+
+            protected void InitializeIndices()
+            {
+                jPKtoNrBelegNr1Index = new KontenBlaetterSetJPKtoNrBelegNr1Index(parentSet.DataSet);
+                jPKtoNrBelegNr2Index = new KontenBlaetterSetJPKtoNrBelegNr2Index(parentSet.DataSet);
+            }
+
+            public KontenBlaetterSetJPKtoNrBelegNr1Index JPKtoNrBelegNr1Index { get { return jPKtoNrBelegNr1Index; } }
+            public KontenBlaetterSetJPKtoNrBelegNr2Index JPKtoNrBelegNr2Index { get { return jPKtoNrBelegNr2Index; } }
         }
     }
 }

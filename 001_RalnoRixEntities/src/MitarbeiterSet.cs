@@ -1,3 +1,5 @@
+using BpNT;
+
 namespace RalnoRix.Entities {
     using System;
     
@@ -265,6 +267,90 @@ namespace RalnoRix.Entities {
                     this["Tel1"] = value;
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// One record of the "Mitarbeiter" data set; its fields are read and written by name through the
+    /// BpnEntity indexer, on the record the data set stands on.
+    /// </summary>
+    public class Mitarbeiter : BpnEntity
+    {
+        public Mitarbeiter(AutoDataSet mitarbeiterDataSet)
+            : base(mitarbeiterDataSet)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Record set over the "Mitarbeiter" data set, exposing its named indices.
+    /// </summary>
+    public class MitarbeiterSet : BpnEntitySet<Mitarbeiter>
+    {
+        /// <summary>
+        /// A fresh data set is created for each call, so instances never share a cursor or a range.
+        /// </summary>
+        public static MitarbeiterSet CreateInstance(BpnConnection connection)
+        {
+            AutoDataSetInfo info = connection.GetDataSetInfo(DS_NAME);
+            AutoDataSet set = info.CreateDataSet();
+            return new MitarbeiterSet(set);
+        }
+
+        internal MitarbeiterSet(AutoDataSet mitarbeiterDataSet) : base(mitarbeiterDataSet)
+        {
+            InitializeIndicesNestedClass();
+        }
+
+        public static readonly string DS_NAME = "Mitarbeiter";
+
+        protected IndicesClass indices;
+
+        protected void InitializeIndicesNestedClass()
+        {
+            indices = new IndicesClass(this);
+        }
+
+        public IndicesClass Indices { get { return indices; } }
+
+        /// <summary>
+        /// Groups every index of this set; all of them are bound to the parent's data set.
+        /// </summary>
+        public class IndicesClass
+        {
+            internal IndicesClass(MitarbeiterSet parentSet)
+            {
+                this.parentSet = parentSet;
+                InitializeIndices();
+            }
+            protected MitarbeiterSet parentSet;
+
+            protected MitarbeiterSetNrIndex nrIndex;
+            protected MitarbeiterSetNrLzIndex nrLzIndex;
+            protected MitarbeiterSetNrNumIndex nrNumIndex;
+            protected MitarbeiterSetOrtIndex ortIndex;
+            protected MitarbeiterSetPLZIndex pLZIndex;
+            protected MitarbeiterSetSuchBegIndex suchBegIndex;
+            protected MitarbeiterSetTel1Index tel1Index;
+
+            protected void InitializeIndices()
+            {
+                nrIndex = new MitarbeiterSetNrIndex(parentSet.DataSet);
+                nrLzIndex = new MitarbeiterSetNrLzIndex(parentSet.DataSet);
+                nrNumIndex = new MitarbeiterSetNrNumIndex(parentSet.DataSet);
+                ortIndex = new MitarbeiterSetOrtIndex(parentSet.DataSet);
+                pLZIndex = new MitarbeiterSetPLZIndex(parentSet.DataSet);
+                suchBegIndex = new MitarbeiterSetSuchBegIndex(parentSet.DataSet);
+                tel1Index = new MitarbeiterSetTel1Index(parentSet.DataSet);
+            }
+
+            public MitarbeiterSetNrIndex NrIndex { get { return nrIndex; } }
+            public MitarbeiterSetNrLzIndex NrLzIndex { get { return nrLzIndex; } }
+            public MitarbeiterSetNrNumIndex NrNumIndex { get { return nrNumIndex; } }
+            public MitarbeiterSetOrtIndex OrtIndex { get { return ortIndex; } }
+            public MitarbeiterSetPLZIndex PLZIndex { get { return pLZIndex; } }
+            public MitarbeiterSetSuchBegIndex SuchBegIndex { get { return suchBegIndex; } }
+            public MitarbeiterSetTel1Index Tel1Index { get { return tel1Index; } }
         }
     }
 }
