@@ -25,26 +25,29 @@ namespace RalnoRix
 
         public bool MoveNext()
         {
-            // Returns false once the data set reports Eof; otherwise it moves the shared cursor
-            // one record.
-            if(!Eof)
+            // The first call keeps the record the cursor stands on; each later call moves the
+            // shared cursor one record. Returns false once the data set reports Eof.
+            if(started && !Eof)
             {
                 dataSet.Next();
-                return true;
             }
-            return false;
+            started = true;
+            return !Eof;
         }
 
         public void Reset()
         {
             dataSet.First();
+            started = false;
         }
 
         /// <summary>
-        /// Nothing is released, so the cursor stays where enumeration stopped.
+        /// Nothing is released, so the cursor stays where enumeration stopped; the next
+        /// enumeration starts on that record.
         /// </summary>
         public void Dispose()
         {
+            started = false;
         }
 
         public virtual T Current
@@ -111,5 +114,6 @@ namespace RalnoRix
         #endregion
 
         private AutoDataSet dataSet;
+        private bool started;
     }
 }
