@@ -42,6 +42,7 @@ namespace RalnoRix.Entities.Tests
         {
             Adressen adresse = Adressen.CreateInstance(connection);
             Assert.False(adresse.BeginEdit());
+            Assert.False(adresse.EndEdit());
 
             adresse.Append(new Dictionary<string, object> { { "AdrNr", "10001" }, { "SuchBeg", "MUELLER" } });
             Assert.True(adresse.Edit(new Dictionary<string, object> { { "SuchBeg", "SCHMIDT" } }));
