@@ -1,6 +1,7 @@
 using System;
 using BpNT;
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 
 namespace RalnoRix
 {
@@ -43,11 +44,12 @@ namespace RalnoRix
         /// </exception>
         protected Application ConnectToBueroPlus()
         {
+            Application application = null;
             try
             {
                 // The application is created late-bound from its fixed class id, so a missing or
                 // unregistered component fails here and is wrapped below.
-                Application application = (Application)Activator.CreateInstance(
+                application = (Application)Activator.CreateInstance(
                     Type.GetTypeFromCLSID(new Guid("C74FB8F3-A6EF-11D2-B95E-004005232B30")));
                 // Order matters: Init must run before SelectMand, because a mandant can only be
                 // selected on an initialised application.
@@ -59,6 +61,25 @@ namespace RalnoRix
             {
                 // Every failure, including a wrong mandant name, reaches the caller as
                 // BpnConnectionException with the original cause.
+                if(application != null)
+                {
+                    try
+                    {
+                        IAutoAppObject ao = application.GetSpecialObject(
+                            SpecialObjects.soAppObject) as IAutoAppObject;
+                        Process.GetProcessById((int)ao.GetAppProcessId()).Kill();
+                    }
+                    catch(Exception)
+                    {
+                    }
+                    try
+                    {
+                        Marshal.ReleaseComObject(application);
+                    }
+                    catch(Exception)
+                    {
+                    }
+                }
                 throw new BpnConnectionException("Unable to create connection to BpNT.Application", e);
             }
         }
