@@ -19,6 +19,7 @@ namespace RalnoRix.Entities.Tests
         {
             Adressen adresse = Adressen.CreateInstance(connection);
             Assert.True(adresse.Append(new Dictionary<string, object> { { "AdrNr", "10001" }, { "SuchBeg", "MUELLER" } }));
+            Assert.ThrowsAny<Exception>(() => adresse.Append(new Dictionary<string, object> { { "NoSuchField", "1" } }));
 
             adresse.BeginAppend();
             adresse.AdrNr = "10002";

@@ -61,16 +61,17 @@ namespace RalnoRix
 		{
 			try
 			{
-				// Cancel discards the pending record; only a failing Cancel triggers a rollback of
-				// the open transaction.
+				// Cancel discards the pending record; the open transaction is rolled back whether
+				// or not Cancel succeeds.
 				_dataSet.Cancel();
-				return true;
 			}
 			catch (Exception)
 			{
 				_dataSet.Rollback();
 				return false;
 			}
+			_dataSet.Rollback();
+			return true;
 		}
 
 		public bool Append(IDictionary<string, object> data)
@@ -78,7 +79,15 @@ namespace RalnoRix
 			// Fields are written between Append and Commit, so the record is only committed after
 			// all values are set.
 			BeginAppend();
-			Set(data);
+			try
+			{
+				Set(data);
+			}
+			catch (Exception)
+			{
+				CancelAppend();
+				throw;
+			}
 			return EndAppend();
 		}
 
@@ -123,7 +132,15 @@ namespace RalnoRix
 			// The result of BeginEdit is ignored, so Set still runs even when starting the edit
 			// failed.
 			BeginEdit();
-			Set(data);
+			try
+			{
+				Set(data);
+			}
+			catch (Exception)
+			{
+				CancelEdit();
+				throw;
+			}
 			return EndEdit();
 		}
 
