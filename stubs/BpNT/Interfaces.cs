@@ -1,6 +1,6 @@
 // Stand-in for the host application's COM interop types (namespace BpNT). The host and Windows
 // COM are not on these machines; these interfaces carry only the members that the library and
-// 002_BpNT/src call. ApplicationClass and the classes beside it implement them in memory.
+// BpNT/src call. ApplicationClass and the classes beside it implement them in memory.
 using System.Collections;
 
 namespace BpNT
