@@ -17,13 +17,13 @@ namespace RalnoRix.Entities
 	        {
 	            // Reading a key that was never set throws KeyNotFoundException from the dictionary
 	            // indexer; a stored null comes back as an empty string from Convert.ToString.
-	            get { return System.Convert.ToString((object) this["AdrNr"]); }
-	            set { this["AdrNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["AdrNr"]); }
+	            set { this["AdrNr"] = value; }
 	        } 
 	        public virtual string ArtNr
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNr"]); }
-	            set { this["ArtNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNr"]); }
+	            set { this["ArtNr"] = value; }
 	        } 
 		}
 		
@@ -58,16 +58,16 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string AdrNr
 	        {
-	            get { return System.Convert.ToString((object) this["AdrNr"]); }
-	            set { this["AdrNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["AdrNr"]); }
+	            set { this["AdrNr"] = value; }
 	        } 
 	        public virtual string Ek0_BstNr
 	        {
 	            // The property name uses an underscore, but the stored key keeps the dotted field
 	            // name "Ek0.BstNr"; renaming the key string would no longer match the data set
 	            // field.
-	            get { return System.Convert.ToString((object) this["Ek0.BstNr"]); }
-	            set { this["Ek0.BstNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["Ek0.BstNr"]); }
+	            set { this["Ek0.BstNr"] = value; }
 	        } 
 		}
 		
@@ -94,13 +94,13 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string ArtNr
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNr"]); }
-	            set { this["ArtNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNr"]); }
+	            set { this["ArtNr"] = value; }
 	        } 
 	        public virtual string AdrNr
 	        {
-	            get { return System.Convert.ToString((object) this["AdrNr"]); }
-	            set { this["AdrNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["AdrNr"]); }
+	            set { this["AdrNr"] = value; }
 	        } 
 		}
 		
@@ -127,13 +127,13 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string ArtNr
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNr"]); }
-	            set { this["ArtNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNr"]); }
+	            set { this["ArtNr"] = value; }
 	        } 
 	        public virtual string Ek0_BstNr
 	        {
-	            get { return System.Convert.ToString((object) this["Ek0.BstNr"]); }
-	            set { this["Ek0.BstNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["Ek0.BstNr"]); }
+	            set { this["Ek0.BstNr"] = value; }
 	        } 
 		}
 		
@@ -160,8 +160,8 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string ArtNr
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNr"]); }
-	            set { this["ArtNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNr"]); }
+	            set { this["ArtNr"] = value; }
 	        } 
 	        /// <summary>
 	        /// Kept as object rather than a typed number, so the getter hands back whatever was
@@ -197,8 +197,8 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string Ek0_BstNr
 	        {
-	            get { return System.Convert.ToString((object) this["Ek0.BstNr"]); }
-	            set { this["Ek0.BstNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["Ek0.BstNr"]); }
+	            set { this["Ek0.BstNr"] = value; }
 	        } 
 		}
 		
@@ -227,8 +227,8 @@ namespace RalnoRix.Entities
 	        {
 	            // Convert.ToInt32 turns a stored null into 0, so an unset-but-present ID reads as
 	            // 0 rather than failing.
-	            get { return System.Convert.ToInt32((object) this["ID"]); }
-	            set { this["ID"] = (object) value; }
+	            get { return System.Convert.ToInt32(this["ID"]); }
+	            set { this["ID"] = value; }
 	        } 
 		}
 		
@@ -255,8 +255,8 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string AdrNr
 	        {
-	            get { return System.Convert.ToString((object) this["AdrNr"]); }
-	            set { this["AdrNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["AdrNr"]); }
+	            set { this["AdrNr"] = value; }
 	        } 
 	        /// <summary>
 	        /// Despite the index name "RabGrpNr", the key starts with AdrNr, so a range on
@@ -264,8 +264,8 @@ namespace RalnoRix.Entities
 	        /// </summary>
 	        public virtual string DNRabGrpNr
 	        {
-	            get { return System.Convert.ToString((object) this["DNRabGrpNr"]); }
-	            set { this["DNRabGrpNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["DNRabGrpNr"]); }
+	            set { this["DNRabGrpNr"] = value; }
 	        } 
 		}
 		

@@ -221,8 +221,8 @@ namespace RalnoRix.Entities
 		{
 	        public virtual int ID
 	        {
-	            get { return System.Convert.ToInt32((object) this["ID"]); }
-	            set { this["ID"] = (object) value; }
+	            get { return System.Convert.ToInt32(this["ID"]); }
+	            set { this["ID"] = value; }
 	        } 
 		}
 		
@@ -253,23 +253,23 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string ArtNrAMV
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNrAMV"]); }
-	            set { this["ArtNrAMV"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNrAMV"]); }
+	            set { this["ArtNrAMV"] = value; }
 	        } 
 	        public virtual string ArtAusPVar1
 	        {
-	            get { return System.Convert.ToString((object) this["ArtAusPVar1"]); }
-	            set { this["ArtAusPVar1"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtAusPVar1"]); }
+	            set { this["ArtAusPVar1"] = value; }
 	        } 
 	        public virtual string ArtAusPVar2
 	        {
-	            get { return System.Convert.ToString((object) this["ArtAusPVar2"]); }
-	            set { this["ArtAusPVar2"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtAusPVar2"]); }
+	            set { this["ArtAusPVar2"] = value; }
 	        } 
 	        public virtual string ArtAusPVar3
 	        {
-	            get { return System.Convert.ToString((object) this["ArtAusPVar3"]); }
-	            set { this["ArtAusPVar3"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtAusPVar3"]); }
+	            set { this["ArtAusPVar3"] = value; }
 	        } 
 		}
 		
@@ -299,20 +299,20 @@ namespace RalnoRix.Entities
 		{
 	        public virtual int ArtikelArt
 	        {
-	            get { return System.Convert.ToInt32((object) this["ArtikelArt"]); }
-	            set { this["ArtikelArt"] = (object) value; }
+	            get { return System.Convert.ToInt32(this["ArtikelArt"]); }
+	            set { this["ArtikelArt"] = value; }
 	        } 
 	        public virtual System.DateTime LtzUmsDat
 	        {
 	            // Convert.ToDateTime turns a stored null into DateTime.MinValue instead of
 	            // failing.
-	            get { return System.Convert.ToDateTime((object) this["LtzUmsDat"]); }
-	            set { this["LtzUmsDat"] = (object) value; }
+	            get { return System.Convert.ToDateTime(this["LtzUmsDat"]); }
+	            set { this["LtzUmsDat"] = value; }
 	        } 
 	        public virtual string ArtNr
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNr"]); }
-	            set { this["ArtNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNr"]); }
+	            set { this["ArtNr"] = value; }
 	        } 
 		}
 		
@@ -343,13 +343,13 @@ namespace RalnoRix.Entities
 		{
 	        public virtual int ArtikelArt
 	        {
-	            get { return System.Convert.ToInt32((object) this["ArtikelArt"]); }
-	            set { this["ArtikelArt"] = (object) value; }
+	            get { return System.Convert.ToInt32(this["ArtikelArt"]); }
+	            set { this["ArtikelArt"] = value; }
 	        } 
 	        public virtual string ArtNr
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNr"]); }
-	            set { this["ArtNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNr"]); }
+	            set { this["ArtNr"] = value; }
 	        } 
 		}
 		
@@ -379,18 +379,18 @@ namespace RalnoRix.Entities
 		{
 	        public virtual int ArtikelArt
 	        {
-	            get { return System.Convert.ToInt32((object) this["ArtikelArt"]); }
-	            set { this["ArtikelArt"] = (object) value; }
+	            get { return System.Convert.ToInt32(this["ArtikelArt"]); }
+	            set { this["ArtikelArt"] = value; }
 	        } 
 	        public virtual string SuchBeg
 	        {
-	            get { return System.Convert.ToString((object) this["SuchBeg"]); }
-	            set { this["SuchBeg"] = (object) value; }
+	            get { return System.Convert.ToString(this["SuchBeg"]); }
+	            set { this["SuchBeg"] = value; }
 	        } 
 	        public virtual string ArtNr
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNr"]); }
-	            set { this["ArtNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNr"]); }
+	            set { this["ArtNr"] = value; }
 	        } 
 		}
 		
@@ -421,8 +421,8 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string AucWebID
 	        {
-	            get { return System.Convert.ToString((object) this["AucWebID"]); }
-	            set { this["AucWebID"] = (object) value; }
+	            get { return System.Convert.ToString(this["AucWebID"]); }
+	            set { this["AucWebID"] = value; }
 	        } 
 		}
 		
@@ -449,13 +449,13 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string AucWebID
 	        {
-	            get { return System.Convert.ToString((object) this["AucWebID"]); }
-	            set { this["AucWebID"] = (object) value; }
+	            get { return System.Convert.ToString(this["AucWebID"]); }
+	            set { this["AucWebID"] = value; }
 	        } 
 	        public virtual string ArtNr
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNr"]); }
-	            set { this["ArtNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNr"]); }
+	            set { this["ArtNr"] = value; }
 	        } 
 		}
 		
@@ -485,8 +485,8 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string BarCd
 	        {
-	            get { return System.Convert.ToString((object) this["BarCd"]); }
-	            set { this["BarCd"] = (object) value; }
+	            get { return System.Convert.ToString(this["BarCd"]); }
+	            set { this["BarCd"] = value; }
 	        } 
 		}
 		
@@ -516,13 +516,13 @@ namespace RalnoRix.Entities
 		{
 	        public virtual string HstAdrNr
 	        {
-	            get { return System.Convert.ToString((object) this["HstAdrNr"]); }
-	            set { this["HstAdrNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["HstAdrNr"]); }
+	            set { this["HstAdrNr"] = value; }
 	        } 
 	        public virtual string ArtNr
 	        {
-	            get { return System.Convert.ToString((object) this["ArtNr"]); }
-	            set { this["ArtNr"] = (object) value; }
+	            get { return System.Convert.ToString(this["ArtNr"]); }
+	            set { this["ArtNr"] = value; }
 	        } 
 		}
 		
