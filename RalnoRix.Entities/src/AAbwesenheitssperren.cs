@@ -17,8 +17,7 @@ namespace RalnoRix.Entities
 		{
 			BpNT.AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			BpNT.AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-			AAbwesenheitssperren aabwesenheitssperrenEntity = new AAbwesenheitssperren(dataSet);
-			return aabwesenheitssperrenEntity;
+			return new AAbwesenheitssperren(dataSet);
 		}
 
 		/// <summary>

@@ -16,8 +16,7 @@ namespace RalnoRix.Entities
 		{
 			BpNT.AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			BpNT.AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-			AAbwesenheitssperrenSet aabwesenheitssperrenSet = new AAbwesenheitssperrenSet(dataSet);
-			return aabwesenheitssperrenSet;
+			return new AAbwesenheitssperrenSet(dataSet);
 		}
 
 		internal AAbwesenheitssperrenSet(BpNT.AutoDataSet aabwesenheitssperrenDataSet) :

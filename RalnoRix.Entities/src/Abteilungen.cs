@@ -19,8 +19,7 @@ namespace RalnoRix.Entities
         {
             AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(Abteilungen.DS_NAME);
             AutoDataSet dataSet = dataSetInfo.CreateDataSet();       
-            Abteilungen dataSetProxy = new Abteilungen(dataSet);
-            return dataSetProxy;
+            return new Abteilungen(dataSet);
         }
 
         public Abteilungen(AutoDataSet abteilungenDataSet)  

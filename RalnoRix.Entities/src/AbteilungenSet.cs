@@ -18,8 +18,7 @@ namespace RalnoRix.Entities
         {
             AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(AbteilungenSet.DS_NAME);
             AutoDataSet dataSet = dataSetInfo.CreateDataSet();       
-            AbteilungenSet dataSetProxy = new AbteilungenSet(dataSet);
-            return dataSetProxy;
+            return new AbteilungenSet(dataSet);
         }
 
         /// <summary>

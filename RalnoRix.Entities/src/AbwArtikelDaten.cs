@@ -18,8 +18,7 @@ namespace RalnoRix.Entities
         {
             AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(AbwArtikelDaten.DS_NAME);
             AutoDataSet dataSet = dataSetInfo.CreateDataSet();       
-            AbwArtikelDaten dataSetProxy = new AbwArtikelDaten(dataSet);
-            return dataSetProxy;
+            return new AbwArtikelDaten(dataSet);
         }
 
         public AbwArtikelDaten(AutoDataSet abwartikeldatenDataSet)  

@@ -25,8 +25,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetinfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet ds = dataSetinfo.CreateDataSet();
-			AbwArtikelDatenSet instance = new AbwArtikelDatenSet(ds);
-			return instance;
+			return new AbwArtikelDatenSet(ds);
 		}
 
 		/// <summary>

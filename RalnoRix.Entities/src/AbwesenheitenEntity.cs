@@ -22,8 +22,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetinfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet ds = dataSetinfo.CreateDataSet();
-			Abwesenheiten instance = new Abwesenheiten(ds);
-			return instance;
+			return new Abwesenheiten(ds);
 		}
 
 		/// <summary>
@@ -163,8 +162,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetinfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet ds = dataSetinfo.CreateDataSet();
-			AbwesenheitenSet instance = new AbwesenheitenSet(ds);
-			return instance;
+			return new AbwesenheitenSet(ds);
 		}
 
 		/// <summary>

@@ -17,8 +17,7 @@ namespace RalnoRix.Entities {
         public static Adressen CreateInstance(BpnConnection connection) {
             BpNT.AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(Adressen.DS_NAME);
             BpNT.AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-            Adressen entity = new Adressen(dataSet);
-            return entity;
+            return new Adressen(dataSet);
         }
 
         public Adressen(BpNT.AutoDataSet adressenDataSet) : base(adressenDataSet) {

@@ -148,8 +148,7 @@ namespace RalnoRix.Entities {
         public static AdressenSet CreateInstance(BpnConnection connection) {
             BpNT.AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(AdressenSet.DS_NAME);
             BpNT.AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-            AdressenSet entitySet = new AdressenSet(dataSet);
-            return entitySet;
+            return new AdressenSet(dataSet);
         }
 
         #region Instance vars

@@ -20,8 +20,7 @@ namespace RalnoRix.Entities
         {
             AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
             AutoDataSet anlagenDataSet = dataSetInfo.CreateDataSet();
-            Anlagen anlagen = new Anlagen(anlagenDataSet);
-            return anlagen;
+            return new Anlagen(anlagenDataSet);
         }
         #endregion
 

@@ -16,8 +16,7 @@ namespace RalnoRix.Entities
         {
             AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
             AutoDataSet anlagenDataSet = dataSetInfo.CreateDataSet();
-            AnlagenSet anlagenSet = new AnlagenSet(anlagenDataSet);
-            return anlagenSet;
+            return new AnlagenSet(anlagenDataSet);
         }
 
         /// <summary>

@@ -314,8 +314,7 @@ namespace RalnoRix.Entities
 			// Each call builds a fresh data set from the connection's info, so entities created
 			// here share no rows.
 			AutoDataSet dataSet = info.CreateDataSet();
-			ArtikelStueckliste entity = new ArtikelStueckliste(dataSet);
-			return entity;
+			return new ArtikelStueckliste(dataSet);
 		}
 	
 		/// <summary>
@@ -974,8 +973,7 @@ namespace RalnoRix.Entities
 			AutoDataSet dataSet = info.CreateDataSet();
 			// The constructor also builds the indices, so the returned set is ready for range
 			// queries.
-			ArtikelStuecklisteSet entitySet = new ArtikelStuecklisteSet(dataSet);
-			return entitySet;
+			return new ArtikelStuecklisteSet(dataSet);
 		}
         #region indices nested class
 		/// <summary>

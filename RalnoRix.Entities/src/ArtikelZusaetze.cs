@@ -25,8 +25,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-			ArtikelZusaetze retEntity = new ArtikelZusaetze(dataSet);
-			return retEntity;
+			return new ArtikelZusaetze(dataSet);
 		}
 
 		#endregion
@@ -251,8 +250,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-			ArtikelZusaetzeSet retSet = new ArtikelZusaetzeSet(dataSet);
-			return retSet;
+			return new ArtikelZusaetzeSet(dataSet);
 		}
 
 		#endregion

@@ -24,8 +24,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-			AssistentenSchemen retEntity = new AssistentenSchemen(dataSet);
-			return retEntity;
+			return new AssistentenSchemen(dataSet);
 		}
 
 		#endregion
@@ -121,8 +120,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-			AssistentenSchemenSet retSet = new AssistentenSchemenSet(dataSet);
-			return retSet;
+			return new AssistentenSchemenSet(dataSet);
 		}
 
 		#endregion

@@ -24,8 +24,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-			Ausgabeverzeichnis retEntity = new Ausgabeverzeichnis(dataSet);
-			return retEntity;
+			return new Ausgabeverzeichnis(dataSet);
 		}
 
 		#endregion
@@ -216,8 +215,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-			AusgabeverzeichnisHis retEntity = new AusgabeverzeichnisHis(dataSet);
-			return retEntity;
+			return new AusgabeverzeichnisHis(dataSet);
 		}
 
 		#endregion
@@ -394,8 +392,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-			AusgabeverzeichnisHisSet retSet = new AusgabeverzeichnisHisSet(dataSet);
-			return retSet;
+			return new AusgabeverzeichnisHisSet(dataSet);
 		}
 
 		#endregion

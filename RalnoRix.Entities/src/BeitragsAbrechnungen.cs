@@ -24,8 +24,7 @@ public class BeitragsAbrechnungen : BpnEntity
     {
         BpNT.AutoDataSetInfo info = connection.GetDataSetInfo(DS_NAME);
         BpNT.AutoDataSet dataSet = info.CreateDataSet();
-        RalnoRix.Entities.BeitragsAbrechnungen entity = new RalnoRix.Entities.BeitragsAbrechnungen(dataSet);
-        return entity;
+        return new RalnoRix.Entities.BeitragsAbrechnungen(dataSet);
     }
 /// <summary>
 /// Takes a data set created elsewhere, such as the one CreateInstance builds. All storage is handed

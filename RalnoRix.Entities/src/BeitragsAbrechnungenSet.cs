@@ -27,8 +27,7 @@ namespace RalnoRix.Entities
             // Each call creates a new dataset, so two sets made by two calls do not share a
             // dataset.
             BpNT.AutoDataSet beitragsabrechnungenDataSet = beitragsabrechnungenDataSetInfo.CreateDataSet();
-            BeitragsAbrechnungenSet set = new BeitragsAbrechnungenSet(beitragsabrechnungenDataSet);
-            return set;
+            return new BeitragsAbrechnungenSet(beitragsabrechnungenDataSet);
         }
 
         #endregion

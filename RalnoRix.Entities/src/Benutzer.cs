@@ -25,8 +25,7 @@ namespace RalnoRix.Entities
             // Each call creates its own dataset, so entities made by separate calls do not share
             // record state.
             BpNT.AutoDataSet benutzerDataSet = benutzerDataSetInfo.CreateDataSet();
-            Benutzer entity = new Benutzer(benutzerDataSet);
-            return entity;
+            return new Benutzer(benutzerDataSet);
         }
 
         #endregion

@@ -25,8 +25,7 @@ namespace RalnoRix.Entities
             // Each call creates its own dataset, so entities made by separate calls do not share
             // record state.
             BpNT.AutoDataSet benutzernachrichtenDataSet = benutzernachrichtenDataSetInfo.CreateDataSet();
-            BenutzerNachrichten entity = new BenutzerNachrichten(benutzernachrichtenDataSet);
-            return entity;
+            return new BenutzerNachrichten(benutzernachrichtenDataSet);
         }
 
         #endregion

@@ -24,8 +24,7 @@ namespace RalnoRix.Entities
             // Each call creates a new dataset, so two sets made by two calls do not share rows or
             // ranges.
             BpNT.AutoDataSet benutzernachrichtenDataSet = benutzernachrichtenDataSetInfo.CreateDataSet();
-            BenutzerNachrichtenSet set = new BenutzerNachrichtenSet(benutzernachrichtenDataSet);
-            return set;
+            return new BenutzerNachrichtenSet(benutzernachrichtenDataSet);
         }
 
         #endregion

@@ -116,8 +116,7 @@ namespace RalnoRix.Entities {
 		public static BenutzerSet CreateInstance(BpnConnection connection) {
 			BpNT.AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
 			BpNT.AutoDataSet autoDataSet = dataSetInfo.CreateDataSet();
-			BenutzerSet ret = new BenutzerSet(autoDataSet);
-			return ret;
+			return new BenutzerSet(autoDataSet);
 		}
 		/// <summary>
 		/// The base constructor runs first, so DataSet is already available when the indices are

@@ -22,8 +22,7 @@ namespace RalnoRix.Entities
             BpNT.AutoDataSetInfo info = connection.GetDataSetInfo(DS_NAME);
             BpNT.AutoDataSet set = info.CreateDataSet();
         
-            Bestelleingang result = new Bestelleingang(set);
-            return result;
+            return new Bestelleingang(set);
         }  
         
         public Bestelleingang(BpNT.AutoDataSet bestelleingangDataSet) : base(bestelleingangDataSet) { }

@@ -22,8 +22,7 @@ namespace RalnoRix.Entities
             BpNT.AutoDataSetInfo info = connection.GetDataSetInfo(DS_NAME);
             BpNT.AutoDataSet set = info.CreateDataSet();
         
-            BestelleingangSet result = new BestelleingangSet(set);
-            return result;
+            return new BestelleingangSet(set);
         }
         
         /// <summary>

@@ -243,8 +243,7 @@ namespace RalnoRix.Entities
             AutoDataSet dataSet = info.CreateDataSet();
             // The constructor builds the indices straight away, so the result is ready to use on
             // return.
-            BuchungenAuftragSet result = new BuchungenAuftragSet(dataSet);
-            return result;
+            return new BuchungenAuftragSet(dataSet);
         }
 
         #endregion

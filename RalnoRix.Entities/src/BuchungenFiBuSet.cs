@@ -27,8 +27,7 @@ namespace RalnoRix.Entities
 			BpNT.AutoDataSet ds = dsi.CreateDataSet();
 			// The constructor creates all index wrappers immediately, so Indices can be used as
 			// soon as this returns.
-			BuchungenFiBuSet bs = new BuchungenFiBuSet(ds);
-			return bs;
+			return new BuchungenFiBuSet(ds);
 		}
 
 		/// <summary>

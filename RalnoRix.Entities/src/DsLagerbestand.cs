@@ -16,8 +16,7 @@ namespace RalnoRix.Entities {
 		public static LagerBestand CreateInstance(BpnConnection connection) {
 			AutoDataSetInfo info = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet newDataSet = info.CreateDataSet();
-			LagerBestand lagerbestand = new LagerBestand(newDataSet);
-			return lagerbestand;
+			return new LagerBestand(newDataSet);
 		}
 
 		/// <summary>
@@ -223,8 +222,7 @@ namespace RalnoRix.Entities {
 		public static LagerBestandSet CreateInstance(BpnConnection connection) {
 			AutoDataSetInfo info = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet newDataSet = info.CreateDataSet();
-			LagerBestandSet lagerbestand = new LagerBestandSet(newDataSet);
-			return lagerbestand;
+			return new LagerBestandSet(newDataSet);
 		}
 
 		/// <summary>

@@ -23,8 +23,7 @@ namespace RalnoRix.Entities
             // happens before any entity exists.
             BpNT.AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(DS_NAME);
             BpNT.AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-            Filialen result = new Filialen(dataSet);
-            return result;
+            return new Filialen(dataSet);
         }
 
         /// <summary>

@@ -23,8 +23,7 @@ namespace RalnoRix.Entities
 			// Each call builds a fresh data set, so two instances created this way never share
 			// records or cursor position.
 			BpNT.AutoDataSet dataSet = info.CreateDataSet();
-			History result = new History( dataSet );
-			return result;
+			return new History( dataSet );
 		}
 
 		// Constructors ----------------------------------

@@ -147,8 +147,7 @@ namespace RalnoRix.Entities
 			// connection describe the same layout.
 			BpNT.AutoDataSetInfo info = connection.GetDataSetInfo(DS_NAME);
 			BpNT.AutoDataSet dataSet = info.CreateDataSet();
-			HistorySet result = new HistorySet( dataSet );
-			return result;
+			return new HistorySet( dataSet );
 		}
 
 		/// <summary>

@@ -19,8 +19,7 @@ namespace RalnoRix.Entities
         {
             BpNT.AutoDataSetInfo dsInfo = connection.GetDataSetInfo(RalnoRix.Entities.IOLayoutsSet.DS_NAME);
             BpNT.AutoDataSet dataSet = dsInfo.CreateDataSet();
-            IOLayoutsSet entitySet = new IOLayoutsSet(dataSet);
-            return entitySet;
+            return new IOLayoutsSet(dataSet);
         }
 
         /// <summary>
@@ -145,8 +144,7 @@ namespace RalnoRix.Entities
         {
             BpNT.AutoDataSetInfo dsInfo = connection.GetDataSetInfo(RalnoRix.Entities.IOLayouts.DS_NAME);
             BpNT.AutoDataSet dataSet = dsInfo.CreateDataSet();
-            IOLayouts entity = new IOLayouts(dataSet);
-            return entity;
+            return new IOLayouts(dataSet);
         }
 
         public IOLayouts(BpNT.AutoDataSet iolayoutsDataSet)

@@ -17,8 +17,7 @@ namespace RalnoRix.Entities
         {
             BpNT.AutoDataSetInfo dsInfo = connection.GetDataSetInfo(RalnoRix.Entities.KalendariumSet.DS_NAME);
             BpNT.AutoDataSet dataSet = dsInfo.CreateDataSet();
-            KalendariumSet entitySet = new KalendariumSet(dataSet);
-            return entitySet;
+            return new KalendariumSet(dataSet);
         }
 
         /// <summary>
@@ -111,8 +110,7 @@ namespace RalnoRix.Entities
         {
             BpNT.AutoDataSetInfo dsInfo = connection.GetDataSetInfo(RalnoRix.Entities.Kalendarium.DS_NAME);
             BpNT.AutoDataSet dataSet = dsInfo.CreateDataSet();
-            Kalendarium entity = new Kalendarium(dataSet);
-            return entity;
+            return new Kalendarium(dataSet);
         }
 
         public Kalendarium(BpNT.AutoDataSet kalendariumDataSet)

@@ -27,8 +27,7 @@ namespace RalnoRix.Entities
             AutoDataSet ds = info.CreateDataSet();
             // The constructor builds every index right away, so the returned set is ready for
             // lookups.
-            KrankenkassenSet set = new KrankenkassenSet(ds);
-            return set;
+            return new KrankenkassenSet(ds);
         }
 
         /// <summary>

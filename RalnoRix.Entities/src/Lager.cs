@@ -23,8 +23,7 @@ namespace RalnoRix.Entities {
 		public static Lager CreateInstance(BpnConnection connection) {
 			AutoDataSetInfo info = connection.GetDataSetInfo(DS_NAME);
 			AutoDataSet newDataSet = info.CreateDataSet();
-			Lager lager = new Lager(newDataSet);
-			return lager;
+			return new Lager(newDataSet);
 		}
 
 		public Lager(AutoDataSet lagerDataSet) : base(lagerDataSet) {

@@ -7,8 +7,7 @@ namespace RalnoRix.Entities{
 		public static MAbwesenheitssperrenSet CreateInstance(BpnConnection connection) {
 			BpNT.AutoDataSetInfo mabwesenheitssperrensetInfo = connection.GetDataSetInfo(DS_NAME);
 			BpNT.AutoDataSet mabwesenheitssperrenDataSet = mabwesenheitssperrensetInfo.CreateDataSet();
-			MAbwesenheitssperrenSet mabwesenheitssperrenSet = new MAbwesenheitssperrenSet(mabwesenheitssperrenDataSet);
-			return mabwesenheitssperrenSet;
+			return new MAbwesenheitssperrenSet(mabwesenheitssperrenDataSet);
 		}
 		/// <summary>
 		/// The base constructor stores the data set before the indexes are built from it.

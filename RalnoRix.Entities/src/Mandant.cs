@@ -27,8 +27,7 @@ namespace RalnoRix.Entities
     {
       BpNT.AutoDataSetInfo dsInfo = connection.GetDataSetInfo(DS_NAME);
       BpNT.AutoDataSet ds = dsInfo.CreateDataSet();
-      Mandant o = new Mandant(ds);
-      return o;
+      return new Mandant(ds);
     }
 
 

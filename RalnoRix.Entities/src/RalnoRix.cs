@@ -18,8 +18,7 @@ namespace RalnoRix.Entities {
         public static AnsichtenVorgabenSet CreateInstance(BpnConnection connection) {
             BpNT.AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(AnsichtenVorgabenSet.DS_NAME);
             BpNT.AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-            AnsichtenVorgabenSet entitySet = new AnsichtenVorgabenSet(dataSet);
-            return entitySet;
+            return new AnsichtenVorgabenSet(dataSet);
         }
         
         /// <summary>
@@ -200,8 +199,7 @@ namespace RalnoRix.Entities {
         public static Ansprechpartner CreateInstance(BpnConnection connection) {
             BpNT.AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(Ansprechpartner.DS_NAME);
             BpNT.AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-            Ansprechpartner entity = new Ansprechpartner(dataSet);
-            return entity;
+            return new Ansprechpartner(dataSet);
         }
         
         /// <summary>
@@ -684,8 +682,7 @@ namespace RalnoRix.Entities {
         public static AnsprechpartnerSet CreateInstance(BpnConnection connection) {
             BpNT.AutoDataSetInfo dataSetInfo = connection.GetDataSetInfo(AnsprechpartnerSet.DS_NAME);
             BpNT.AutoDataSet dataSet = dataSetInfo.CreateDataSet();
-            AnsprechpartnerSet entitySet = new AnsprechpartnerSet(dataSet);
-            return entitySet;
+            return new AnsprechpartnerSet(dataSet);
         }
         
         /// <summary>

@@ -15,8 +15,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo info = connection.GetDataSetInfo (DS_NAME);
 			AutoDataSet set = info.CreateDataSet();
-			VertreterSet instance = new VertreterSet(set);
-			return instance;
+			return new VertreterSet(set);
 		}
 		
 		/// <summary>

@@ -15,8 +15,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo info = connection.GetDataSetInfo (DS_NAME);
 			AutoDataSet set = info.CreateDataSet();
-			VertreterWgrProv instance = new VertreterWgrProv(set);
-			return instance;
+			return new VertreterWgrProv(set);
 		}
 		 
 		public static readonly string DS_NAME = "VertreterWgrProv";

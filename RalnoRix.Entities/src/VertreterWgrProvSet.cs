@@ -14,8 +14,7 @@ namespace RalnoRix.Entities
 		{
 			AutoDataSetInfo info = connection.GetDataSetInfo (DS_NAME);
 			AutoDataSet set = info.CreateDataSet();
-			VertreterWgrProvSet instance = new VertreterWgrProvSet(set);
-			return instance;
+			return new VertreterWgrProvSet(set);
 		}
 		
 		/// <summary>

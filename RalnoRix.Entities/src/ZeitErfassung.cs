@@ -15,8 +15,7 @@ namespace RalnoRix.Entities
         {
             BpNT.AutoDataSetInfo dsInfo = connection.GetDataSetInfo(DS_NAME);
             BpNT.AutoDataSet newDataSet = dsInfo.CreateDataSet();
-            ZeitErfassung zeiterfassung = new ZeitErfassung(newDataSet);
-            return zeiterfassung;
+            return new ZeitErfassung(newDataSet);
         }
 
         public ZeitErfassung(BpNT.AutoDataSet zeiterfassungDataSet)

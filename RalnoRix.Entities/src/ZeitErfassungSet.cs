@@ -16,8 +16,7 @@ namespace RalnoRix.Entities
         {
             BpNT.AutoDataSetInfo dsInfo = connection.GetDataSetInfo(DS_NAME);
             BpNT.AutoDataSet newDataSet = dsInfo.CreateDataSet();
-            ZeitErfassungSet zeiterfassungSet = new ZeitErfassungSet(newDataSet);
-            return zeiterfassungSet;
+            return new ZeitErfassungSet(newDataSet);
         }
 
         internal ZeitErfassungSet(BpNT.AutoDataSet zeiterfassungDataSet)
